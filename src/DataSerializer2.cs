@@ -9,7 +9,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _152(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SRaidRoomInfo typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SRaidRoomInfo) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SRaidRoomInfo);
@@ -29,7 +29,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _153(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SAchievement typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SAchievement) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SAchievement);
@@ -46,7 +46,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _154(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SAcceptFriend typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SAcceptFriend) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SAcceptFriend);
@@ -63,7 +63,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _155(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SRecommendFriend typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SRecommendFriend) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SRecommendFriend);
@@ -81,7 +81,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _156(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SGlobalSkill typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SGlobalSkill) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SGlobalSkill);
@@ -98,7 +98,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _157(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SMailBox typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SMailBox) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SMailBox);
@@ -115,7 +115,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _158(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SQuest typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SQuest) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SQuest);
@@ -132,7 +132,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _159(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SShopTimeBuy typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SShopTimeBuy) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SShopTimeBuy);
@@ -150,7 +150,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _160(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SShop typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SShop) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SShop);
@@ -167,7 +167,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _161(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.DELETE_SOLDIER typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.DELETE_SOLDIER) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.DELETE_SOLDIER);
@@ -184,7 +184,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _162(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SSiegeAtkWeapon);
@@ -201,7 +201,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _163(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SSiegeDefWeapon typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SSiegeDefWeapon) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SSiegeDefWeapon);
@@ -219,7 +219,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _164(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         SiegeSend typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((SiegeSend) value);
         } else {
             // If SiegeSend is a value type, default gives its zero value rather than null, so Read
@@ -239,7 +239,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _165(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SSiegeSend typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SSiegeSend) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SSiegeSend);
@@ -258,7 +258,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _166(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         eSiegeReplaceType typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((eSiegeReplaceType) value);
         } else {
             // For an enum, default is the member whose value is zero, or a bare zero if no member
@@ -277,7 +277,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _167(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.Defence_SoldierData typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.Defence_SoldierData) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.Defence_SoldierData);
@@ -294,7 +294,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _168(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SSiegeRank typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SSiegeRank) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SSiegeRank);
@@ -311,7 +311,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _169(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SiegeDefence typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SiegeDefence) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SiegeDefence);
@@ -328,7 +328,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _170(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SSiegeBattleRecord typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SSiegeBattleRecord) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SSiegeBattleRecord);
@@ -345,7 +345,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _171(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SPanterData typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SPanterData) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SPanterData);
@@ -362,7 +362,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _172(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SPanterRewardInfo typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SPanterRewardInfo) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SPanterRewardInfo);
@@ -379,7 +379,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _173(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.SInGameEvent typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.SInGameEvent) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.SInGameEvent);
@@ -396,7 +396,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _174(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.STR_AccessTime typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.STR_AccessTime) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.STR_AccessTime);
@@ -413,7 +413,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _175(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.STR_KeyReward typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.STR_KeyReward) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.STR_KeyReward);
@@ -431,7 +431,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _176(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         ArenaInvadeState typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((ArenaInvadeState) value);
         } else {
             // When value is null this yields the type's default. For a value type that means its
@@ -451,7 +451,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     internal static object _177(object value, global::ProtoBuf.ProtoReader source) {
         object result;
         global::ServerNet.Protocol.Tcp.DROP_GOLD_INFO typed;
-        if (((object) value) != null) {
+        if (value != null) {
             typed = ((global::ServerNet.Protocol.Tcp.DROP_GOLD_INFO) value);
         } else {
             typed = default(global::ServerNet.Protocol.Tcp.DROP_GOLD_INFO);
