@@ -41,7 +41,7 @@ public sealed partial class DataSerializer2 : global::ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
-    /// Index 154. A null value becomes default(SAchievement... (see below)
+    /// Index 154. Reads SAcceptFriend.
     /// </summary>
     internal static object _154(object value, global::ProtoBuf.ProtoReader source) {
         object result;
